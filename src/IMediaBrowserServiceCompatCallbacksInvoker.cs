@@ -66,6 +66,18 @@ namespace Android.Support.V4.Media
 		}
 
 		IntPtr id_onConnect_Ljava_lang_String_Landroid_support_v4_media_session_MediaSessionCompat_Token_Landroid_os_Bundle_;
+		public unsafe void OnConnect (string root, global::Android.Support.V4.Media.Session.MediaSessionCompat.Token session, global::Android.OS.Bundle extras)
+		{
+			if (id_onConnect_Ljava_lang_String_Landroid_support_v4_media_session_MediaSessionCompat_Token_Landroid_os_Bundle_ == IntPtr.Zero)
+				id_onConnect_Ljava_lang_String_Landroid_support_v4_media_session_MediaSessionCompat_Token_Landroid_os_Bundle_ = JNIEnv.GetMethodID (class_ref, "onConnect", "(Ljava/lang/String;Landroid/support/v4/media/session/MediaSessionCompat$Token;Landroid/os/Bundle;)V");
+			IntPtr native_root = JNIEnv.NewString (root);
+			JValue* __args = stackalloc JValue [3];
+			__args [0] = new JValue (native_root);
+			__args [1] = new JValue (session);
+			__args [2] = new JValue (extras);
+			JNIEnv.CallVoidMethod  (Handle, id_onConnect_Ljava_lang_String_Landroid_support_v4_media_session_MediaSessionCompat_Token_Landroid_os_Bundle_, __args);
+			JNIEnv.DeleteLocalRef (native_root);
+		}
 		#endregion
 
 		#region onConnectFailed
@@ -112,6 +124,19 @@ namespace Android.Support.V4.Media
 		}
 
 		IntPtr id_onLoadChildren_Ljava_lang_String_Ljava_util_List_;
+		public unsafe void OnLoadChildren (string mediaId, global::System.Collections.IList list)
+		{
+			if (id_onLoadChildren_Ljava_lang_String_Ljava_util_List_ == IntPtr.Zero)
+				id_onLoadChildren_Ljava_lang_String_Ljava_util_List_ = JNIEnv.GetMethodID (class_ref, "onLoadChildren", "(Ljava/lang/String;Ljava/util/List;)V");
+			IntPtr native_mediaId = JNIEnv.NewString (mediaId);
+			IntPtr native_list = global::Android.Runtime.JavaList.ToLocalJniHandle (list);
+			JValue* __args = stackalloc JValue [2];
+			__args [0] = new JValue (native_mediaId);
+			__args [1] = new JValue (native_list);
+			JNIEnv.CallVoidMethod  (Handle, id_onLoadChildren_Ljava_lang_String_Ljava_util_List_, __args);
+			JNIEnv.DeleteLocalRef (native_mediaId);
+			JNIEnv.DeleteLocalRef (native_list);
+		}
 		#endregion
 		#endregion
 		

@@ -236,6 +236,79 @@ internal partial class IMediaBrowserServiceCompatInvoker : Java.Lang.Object, glo
 	IntPtr id_getMediaItem_Ljava_lang_String_Landroid_support_v4_os_ResultReceiver_;
 	IntPtr id_removeSubscription_Ljava_lang_String_Landroid_support_v4_media_IMediaBrowserServiceCompatCallbacks_;
 
+	public unsafe void AddSubscription (string uri, global::Android.Support.V4.Media.IMediaBrowserServiceCompatCallbacks callbacks)
+	{
+		if (id_addSubscription_Ljava_lang_String_Landroid_support_v4_media_IMediaBrowserServiceCompatCallbacks_ == IntPtr.Zero)
+			id_addSubscription_Ljava_lang_String_Landroid_support_v4_media_IMediaBrowserServiceCompatCallbacks_ = JNIEnv.GetMethodID (class_ref, "addSubscription", "(Ljava/lang/String;Landroid/support/v4/media/IMediaBrowserServiceCompatCallbacks;)V");
+		IntPtr native_uri = JNIEnv.NewString (uri);
+		try {
+			JValue* __args = stackalloc JValue [2];
+			__args [0] = new JValue (native_uri);
+			__args [1] = new JValue (callbacks);
+			JNIEnv.CallVoidMethod (Handle, id_addSubscription_Ljava_lang_String_Landroid_support_v4_media_IMediaBrowserServiceCompatCallbacks_, __args);
+		} finally {
+			JNIEnv.DeleteLocalRef (native_uri);
+		}
+	}
+
+	public unsafe void Connect (string pkg, global::Android.OS.Bundle rootHints, global::Android.Support.V4.Media.IMediaBrowserServiceCompatCallbacks callbacks)
+	{
+		if (id_connect_Ljava_lang_String_Landroid_os_Bundle_Landroid_support_v4_media_IMediaBrowserServiceCompatCallbacks_ == IntPtr.Zero)
+			id_connect_Ljava_lang_String_Landroid_os_Bundle_Landroid_support_v4_media_IMediaBrowserServiceCompatCallbacks_ = JNIEnv.GetMethodID (class_ref, "connect", "(Ljava/lang/String;Landroid/os/Bundle;Landroid/support/v4/media/IMediaBrowserServiceCompatCallbacks;)V");
+		IntPtr native_pkg = JNIEnv.NewString (pkg);
+		try {
+			JValue* __args = stackalloc JValue [3];
+			__args [0] = new JValue (native_pkg);
+			__args [1] = new JValue (rootHints);
+			__args [2] = new JValue (callbacks);
+			JNIEnv.CallVoidMethod (Handle, id_connect_Ljava_lang_String_Landroid_os_Bundle_Landroid_support_v4_media_IMediaBrowserServiceCompatCallbacks_, __args);
+		} finally {
+			JNIEnv.DeleteLocalRef (native_pkg);
+		}
+	}
+
+	public unsafe void Disconnect (global::Android.Support.V4.Media.IMediaBrowserServiceCompatCallbacks callbacks)
+	{
+		if (id_disconnect_Landroid_support_v4_media_IMediaBrowserServiceCompatCallbacks_ == IntPtr.Zero)
+			id_disconnect_Landroid_support_v4_media_IMediaBrowserServiceCompatCallbacks_ = JNIEnv.GetMethodID (class_ref, "disconnect", "(Landroid/support/v4/media/IMediaBrowserServiceCompatCallbacks;)V");
+		try {
+			JValue* __args = stackalloc JValue [1];
+			__args [0] = new JValue (callbacks);
+			JNIEnv.CallVoidMethod (Handle, id_disconnect_Landroid_support_v4_media_IMediaBrowserServiceCompatCallbacks_, __args);
+		} finally {
+		}
+	}
+
+	public unsafe void GetMediaItem (string uri, global::Android.Support.V4.OS.ResultReceiver cb)
+	{
+		if (id_getMediaItem_Ljava_lang_String_Landroid_support_v4_os_ResultReceiver_ == IntPtr.Zero)
+			id_getMediaItem_Ljava_lang_String_Landroid_support_v4_os_ResultReceiver_ = JNIEnv.GetMethodID (class_ref, "getMediaItem", "(Ljava/lang/String;Landroid/support/v4/os/ResultReceiver;)V");
+		IntPtr native_uri = JNIEnv.NewString (uri);
+		try {
+			JValue* __args = stackalloc JValue [2];
+			__args [0] = new JValue (native_uri);
+			__args [1] = new JValue (cb);
+			JNIEnv.CallVoidMethod (Handle, id_getMediaItem_Ljava_lang_String_Landroid_support_v4_os_ResultReceiver_, __args);
+		} finally {
+			JNIEnv.DeleteLocalRef (native_uri);
+		}
+	}
+
+	public unsafe void RemoveSubscription (string uri, global::Android.Support.V4.Media.IMediaBrowserServiceCompatCallbacks callbacks)
+	{
+		if (id_removeSubscription_Ljava_lang_String_Landroid_support_v4_media_IMediaBrowserServiceCompatCallbacks_ == IntPtr.Zero)
+			id_removeSubscription_Ljava_lang_String_Landroid_support_v4_media_IMediaBrowserServiceCompatCallbacks_ = JNIEnv.GetMethodID (class_ref, "removeSubscription", "(Ljava/lang/String;Landroid/support/v4/media/IMediaBrowserServiceCompatCallbacks;)V");
+		IntPtr native_uri = JNIEnv.NewString (uri);
+		try {
+			JValue* __args = stackalloc JValue [2];
+			__args [0] = new JValue (native_uri);
+			__args [1] = new JValue (callbacks);
+			JNIEnv.CallVoidMethod (Handle, id_removeSubscription_Ljava_lang_String_Landroid_support_v4_media_IMediaBrowserServiceCompatCallbacks_, __args);
+		} finally {
+			JNIEnv.DeleteLocalRef (native_uri);
+		}
+	}
+
 	/// <summary>
 	/// The method ID is looked up on the first AsBinder call against class_ref, the object's own
 	/// class, and reused on each later call on this instance.

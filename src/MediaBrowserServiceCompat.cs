@@ -71,6 +71,59 @@ namespace Android.Support.V4.Media {
 			}
 
 			static IntPtr id_ctor_Ljava_lang_String_Landroid_os_Bundle_;
+			// Metadata.xml XPath constructor reference: path="/api/package[@name='android.support.v4.media']/class[@name='MediaBrowserServiceCompat.BrowserRoot']/constructor[@name='MediaBrowserServiceCompat.BrowserRoot' and count(parameter)=2 and parameter[1][@type='java.lang.String'] and parameter[2][@type='android.os.Bundle']]"
+			[Register (".ctor", "(Ljava/lang/String;Landroid/os/Bundle;)V", "")]
+			public unsafe BrowserRoot (string rootId, global::Android.OS.Bundle extras)
+				: base (IntPtr.Zero, JniHandleOwnership.DoNotTransfer)
+			{
+				if (Handle != IntPtr.Zero)
+					return;
+
+				IntPtr native_rootId = JNIEnv.NewString (rootId);
+				try {
+					JValue* __args = stackalloc JValue [2];
+					__args [0] = new JValue (native_rootId);
+					__args [1] = new JValue (extras);
+					if (id_ctor_Ljava_lang_String_Landroid_os_Bundle_ == IntPtr.Zero)
+						id_ctor_Ljava_lang_String_Landroid_os_Bundle_ = JNIEnv.GetMethodID (class_ref, "<init>", "(Ljava/lang/String;Landroid/os/Bundle;)V");
+					SetHandle (
+							JNIEnv.StartCreateInstance (class_ref, id_ctor_Ljava_lang_String_Landroid_os_Bundle_, __args),
+							JniHandleOwnership.TransferLocalRef);
+					JNIEnv.FinishCreateInstance (Handle, class_ref, id_ctor_Ljava_lang_String_Landroid_os_Bundle_, __args);
+				} finally {
+					JNIEnv.DeleteLocalRef (native_rootId);
+				}
+			}
+
+			static Delegate cb_getExtras;
+			#pragma warning disable 0169
+			static Delegate GetGetExtrasHandler ()
+			{
+				if (cb_getExtras == null)
+					cb_getExtras = JNINativeWrapper.CreateDelegate ((Func<IntPtr, IntPtr, IntPtr>) n_GetExtras);
+				return cb_getExtras;
+			}
+
+			static IntPtr n_GetExtras (IntPtr jnienv, IntPtr native__this)
+			{
+				global::Android.Support.V4.Media.MediaBrowserServiceCompat.BrowserRoot __this = global::Java.Lang.Object.GetObject<global::Android.Support.V4.Media.MediaBrowserServiceCompat.BrowserRoot> (jnienv, native__this, JniHandleOwnership.DoNotTransfer);
+				return JNIEnv.ToLocalJniHandle (__this.Extras);
+			}
+
+			static Delegate cb_getRootId;
+			static Delegate GetGetRootIdHandler ()
+			{
+				if (cb_getRootId == null)
+					cb_getRootId = JNINativeWrapper.CreateDelegate ((Func<IntPtr, IntPtr, IntPtr>) n_GetRootId);
+				return cb_getRootId;
+			}
+
+			static IntPtr n_GetRootId (IntPtr jnienv, IntPtr native__this)
+			{
+				global::Android.Support.V4.Media.MediaBrowserServiceCompat.BrowserRoot __this = global::Java.Lang.Object.GetObject<global::Android.Support.V4.Media.MediaBrowserServiceCompat.BrowserRoot> (jnienv, native__this, JniHandleOwnership.DoNotTransfer);
+				return JNIEnv.NewString (__this.RootId);
+			}
+			#pragma warning restore 0169
 
 			public Android.OS.Bundle Extras {
 				// Metadata.xml XPath method reference: path="/api/package[@name='android.support.v4.media']/class[@name='MediaBrowserServiceCompat.BrowserRoot']/method[@name='getExtras' and count(parameter)=0]"
@@ -225,6 +278,22 @@ namespace Android.Support.V4.Media {
 			#pragma warning restore 0169
 
 			static IntPtr id_sendResult_Ljava_lang_Object_;
+			// Metadata.xml XPath method reference: path="/api/package[@name='android.support.v4.media']/class[@name='MediaBrowserServiceCompat.Result']/method[@name='sendResult' and count(parameter)=1 and parameter[1][@type='T']]"
+			[Register ("sendResult", "(Ljava/lang/Object;)V", "GetSendResult_Ljava_lang_Object_Handler")]
+			public virtual unsafe void SendResult (global::Java.Lang.Object result)
+			{
+				if (id_sendResult_Ljava_lang_Object_ == IntPtr.Zero)
+					id_sendResult_Ljava_lang_Object_ = JNIEnv.GetMethodID (class_ref, "sendResult", "(Ljava/lang/Object;)V");
+				try {
+					JValue* __args = stackalloc JValue [1];
+					__args [0] = new JValue (result);
+					if (GetType () == ThresholdType)
+						JNIEnv.CallVoidMethod (Handle, id_sendResult_Ljava_lang_Object_, __args);
+					else
+						JNIEnv.CallNonvirtualVoidMethod (Handle, ThresholdClass, JNIEnv.GetMethodID (ThresholdClass, "sendResult", "(Ljava/lang/Object;)V"), __args);
+				} finally {
+				}
+			}
 		}
 
 		// Metadata.xml XPath class reference: path="/api/package[@name='android.support.v4.media']/class[@name='MediaBrowserServiceCompat.ServiceBinder']"
@@ -288,7 +357,48 @@ namespace Android.Support.V4.Media {
 
 			static IntPtr id_addSubscription_Ljava_lang_String_Landroid_support_v4_media_IMediaBrowserServiceCompatCallbacks_;
 
+			// Metadata.xml XPath method reference: path="/api/package[@name='android.support.v4.media']/class[@name='MediaBrowserServiceCompat.ServiceBinder']/method[@name='addSubscription' and count(parameter)=2 and parameter[1][@type='java.lang.String'] and parameter[2][@type='android.support.v4.media.IMediaBrowserServiceCompatCallbacks']]"
+			[Register ("addSubscription", "(Ljava/lang/String;Landroid/support/v4/media/IMediaBrowserServiceCompatCallbacks;)V", "GetAddSubscription_Ljava_lang_String_Landroid_support_v4_media_IMediaBrowserServiceCompatCallbacks_Handler")]
+			public override unsafe void AddSubscription (string uri, global::Android.Support.V4.Media.IMediaBrowserServiceCompatCallbacks callbacks)
+			{
+				if (id_addSubscription_Ljava_lang_String_Landroid_support_v4_media_IMediaBrowserServiceCompatCallbacks_ == IntPtr.Zero)
+					id_addSubscription_Ljava_lang_String_Landroid_support_v4_media_IMediaBrowserServiceCompatCallbacks_ = JNIEnv.GetMethodID (class_ref, "addSubscription", "(Ljava/lang/String;Landroid/support/v4/media/IMediaBrowserServiceCompatCallbacks;)V");
+				IntPtr native_uri = JNIEnv.NewString (uri);
+				try {
+					JValue* __args = stackalloc JValue [2];
+					__args [0] = new JValue (native_uri);
+					__args [1] = new JValue (callbacks);
+					if (GetType () == ThresholdType)
+						JNIEnv.CallVoidMethod (Handle, id_addSubscription_Ljava_lang_String_Landroid_support_v4_media_IMediaBrowserServiceCompatCallbacks_, __args);
+					else
+						JNIEnv.CallNonvirtualVoidMethod (Handle, ThresholdClass, JNIEnv.GetMethodID (ThresholdClass, "addSubscription", "(Ljava/lang/String;Landroid/support/v4/media/IMediaBrowserServiceCompatCallbacks;)V"), __args);
+				} finally {
+					JNIEnv.DeleteLocalRef (native_uri);
+				}
+			}
+
 			static IntPtr id_connect_Ljava_lang_String_Landroid_os_Bundle_Landroid_support_v4_media_IMediaBrowserServiceCompatCallbacks_;
+
+			// Metadata.xml XPath method reference: path="/api/package[@name='android.support.v4.media']/class[@name='MediaBrowserServiceCompat.ServiceBinder']/method[@name='connect' and count(parameter)=3 and parameter[1][@type='java.lang.String'] and parameter[2][@type='android.os.Bundle'] and parameter[3][@type='android.support.v4.media.IMediaBrowserServiceCompatCallbacks']]"
+			[Register ("connect", "(Ljava/lang/String;Landroid/os/Bundle;Landroid/support/v4/media/IMediaBrowserServiceCompatCallbacks;)V", "GetConnect_Ljava_lang_String_Landroid_os_Bundle_Landroid_support_v4_media_IMediaBrowserServiceCompatCallbacks_Handler")]
+			public override unsafe void Connect (string pkg, global::Android.OS.Bundle rootHints, global::Android.Support.V4.Media.IMediaBrowserServiceCompatCallbacks callbacks)
+			{
+				if (id_connect_Ljava_lang_String_Landroid_os_Bundle_Landroid_support_v4_media_IMediaBrowserServiceCompatCallbacks_ == IntPtr.Zero)
+					id_connect_Ljava_lang_String_Landroid_os_Bundle_Landroid_support_v4_media_IMediaBrowserServiceCompatCallbacks_ = JNIEnv.GetMethodID (class_ref, "connect", "(Ljava/lang/String;Landroid/os/Bundle;Landroid/support/v4/media/IMediaBrowserServiceCompatCallbacks;)V");
+				IntPtr native_pkg = JNIEnv.NewString (pkg);
+				try {
+					JValue* __args = stackalloc JValue [3];
+					__args [0] = new JValue (native_pkg);
+					__args [1] = new JValue (rootHints);
+					__args [2] = new JValue (callbacks);
+					if (GetType () == ThresholdType)
+						JNIEnv.CallVoidMethod (Handle, id_connect_Ljava_lang_String_Landroid_os_Bundle_Landroid_support_v4_media_IMediaBrowserServiceCompatCallbacks_, __args);
+					else
+						JNIEnv.CallNonvirtualVoidMethod (Handle, ThresholdClass, JNIEnv.GetMethodID (ThresholdClass, "connect", "(Ljava/lang/String;Landroid/os/Bundle;Landroid/support/v4/media/IMediaBrowserServiceCompatCallbacks;)V"), __args);
+				} finally {
+					JNIEnv.DeleteLocalRef (native_pkg);
+				}
+			}
 
 			static Delegate cb_connect_Ljava_lang_String_Landroid_os_Bundle_Landroid_support_v4_media_IMediaBrowserServiceCompatCallbacks_;
 			#pragma warning disable 0169
@@ -337,6 +447,23 @@ namespace Android.Support.V4.Media {
 
 			static IntPtr id_disconnect_Landroid_support_v4_media_IMediaBrowserServiceCompatCallbacks_;
 
+			// Metadata.xml XPath method reference: path="/api/package[@name='android.support.v4.media']/class[@name='MediaBrowserServiceCompat.ServiceBinder']/method[@name='disconnect' and count(parameter)=1 and parameter[1][@type='android.support.v4.media.IMediaBrowserServiceCompatCallbacks']]"
+			[Register ("disconnect", "(Landroid/support/v4/media/IMediaBrowserServiceCompatCallbacks;)V", "GetDisconnect_Landroid_support_v4_media_IMediaBrowserServiceCompatCallbacks_Handler")]
+			public override unsafe void Disconnect (global::Android.Support.V4.Media.IMediaBrowserServiceCompatCallbacks callbacks)
+			{
+				if (id_disconnect_Landroid_support_v4_media_IMediaBrowserServiceCompatCallbacks_ == IntPtr.Zero)
+					id_disconnect_Landroid_support_v4_media_IMediaBrowserServiceCompatCallbacks_ = JNIEnv.GetMethodID (class_ref, "disconnect", "(Landroid/support/v4/media/IMediaBrowserServiceCompatCallbacks;)V");
+				try {
+					JValue* __args = stackalloc JValue [1];
+					__args [0] = new JValue (callbacks);
+					if (GetType () == ThresholdType)
+						JNIEnv.CallVoidMethod (Handle, id_disconnect_Landroid_support_v4_media_IMediaBrowserServiceCompatCallbacks_, __args);
+					else
+						JNIEnv.CallNonvirtualVoidMethod (Handle, ThresholdClass, JNIEnv.GetMethodID (ThresholdClass, "disconnect", "(Landroid/support/v4/media/IMediaBrowserServiceCompatCallbacks;)V"), __args);
+				} finally {
+				}
+			}
+
 			static Delegate cb_getMediaItem_Ljava_lang_String_Landroid_support_v4_os_ResultReceiver_;
 			#pragma warning disable 0169
 			static Delegate GetGetMediaItem_Ljava_lang_String_Landroid_support_v4_os_ResultReceiver_Handler ()
@@ -361,6 +488,26 @@ namespace Android.Support.V4.Media {
 
 			static IntPtr id_getMediaItem_Ljava_lang_String_Landroid_support_v4_os_ResultReceiver_;
 
+			// Metadata.xml XPath method reference: path="/api/package[@name='android.support.v4.media']/class[@name='MediaBrowserServiceCompat.ServiceBinder']/method[@name='getMediaItem' and count(parameter)=2 and parameter[1][@type='java.lang.String'] and parameter[2][@type='android.support.v4.os.ResultReceiver']]"
+			[Register ("getMediaItem", "(Ljava/lang/String;Landroid/support/v4/os/ResultReceiver;)V", "GetGetMediaItem_Ljava_lang_String_Landroid_support_v4_os_ResultReceiver_Handler")]
+			public override unsafe void GetMediaItem (string uri, global::Android.Support.V4.OS.ResultReceiver cb)
+			{
+				if (id_getMediaItem_Ljava_lang_String_Landroid_support_v4_os_ResultReceiver_ == IntPtr.Zero)
+					id_getMediaItem_Ljava_lang_String_Landroid_support_v4_os_ResultReceiver_ = JNIEnv.GetMethodID (class_ref, "getMediaItem", "(Ljava/lang/String;Landroid/support/v4/os/ResultReceiver;)V");
+				IntPtr native_uri = JNIEnv.NewString (uri);
+				try {
+					JValue* __args = stackalloc JValue [2];
+					__args [0] = new JValue (native_uri);
+					__args [1] = new JValue (cb);
+					if (GetType () == ThresholdType)
+						JNIEnv.CallVoidMethod (Handle, id_getMediaItem_Ljava_lang_String_Landroid_support_v4_os_ResultReceiver_, __args);
+					else
+						JNIEnv.CallNonvirtualVoidMethod (Handle, ThresholdClass, JNIEnv.GetMethodID (ThresholdClass, "getMediaItem", "(Ljava/lang/String;Landroid/support/v4/os/ResultReceiver;)V"), __args);
+				} finally {
+					JNIEnv.DeleteLocalRef (native_uri);
+				}
+			}
+
 			static Delegate cb_removeSubscription_Ljava_lang_String_Landroid_support_v4_media_IMediaBrowserServiceCompatCallbacks_;
 			#pragma warning disable 0169
 			static Delegate GetRemoveSubscription_Ljava_lang_String_Landroid_support_v4_media_IMediaBrowserServiceCompatCallbacks_Handler ()
@@ -384,6 +531,26 @@ namespace Android.Support.V4.Media {
 			#pragma warning restore 0169
 
 			static IntPtr id_removeSubscription_Ljava_lang_String_Landroid_support_v4_media_IMediaBrowserServiceCompatCallbacks_;
+
+			// Metadata.xml XPath method reference: path="/api/package[@name='android.support.v4.media']/class[@name='MediaBrowserServiceCompat.ServiceBinder']/method[@name='removeSubscription' and count(parameter)=2 and parameter[1][@type='java.lang.String'] and parameter[2][@type='android.support.v4.media.IMediaBrowserServiceCompatCallbacks']]"
+			[Register ("removeSubscription", "(Ljava/lang/String;Landroid/support/v4/media/IMediaBrowserServiceCompatCallbacks;)V", "GetRemoveSubscription_Ljava_lang_String_Landroid_support_v4_media_IMediaBrowserServiceCompatCallbacks_Handler")]
+			public override unsafe void RemoveSubscription (string uri, global::Android.Support.V4.Media.IMediaBrowserServiceCompatCallbacks callbacks)
+			{
+				if (id_removeSubscription_Ljava_lang_String_Landroid_support_v4_media_IMediaBrowserServiceCompatCallbacks_ == IntPtr.Zero)
+					id_removeSubscription_Ljava_lang_String_Landroid_support_v4_media_IMediaBrowserServiceCompatCallbacks_ = JNIEnv.GetMethodID (class_ref, "removeSubscription", "(Ljava/lang/String;Landroid/support/v4/media/IMediaBrowserServiceCompatCallbacks;)V");
+				IntPtr native_uri = JNIEnv.NewString (uri);
+				try {
+					JValue* __args = stackalloc JValue [2];
+					__args [0] = new JValue (native_uri);
+					__args [1] = new JValue (callbacks);
+					if (GetType () == ThresholdType)
+						JNIEnv.CallVoidMethod (Handle, id_removeSubscription_Ljava_lang_String_Landroid_support_v4_media_IMediaBrowserServiceCompatCallbacks_, __args);
+					else
+						JNIEnv.CallNonvirtualVoidMethod (Handle, ThresholdClass, JNIEnv.GetMethodID (ThresholdClass, "removeSubscription", "(Ljava/lang/String;Landroid/support/v4/media/IMediaBrowserServiceCompatCallbacks;)V"), __args);
+				} finally {
+					JNIEnv.DeleteLocalRef (native_uri);
+				}
+			}
 		}
 
 		/// <summary>
@@ -521,6 +688,21 @@ namespace Android.Support.V4.Media {
 				} finally {
 				}
 			}
+			// Metadata.xml XPath method reference: path="/api/package[@name='android.support.v4.media']/class[@name='MediaBrowserServiceCompat']/method[@name='setSessionToken' and count(parameter)=1 and parameter[1][@type='android.support.v4.media.session.MediaSessionCompat.Token']]"
+			[Register ("setSessionToken", "(Landroid/support/v4/media/session/MediaSessionCompat$Token;)V", "GetSetSessionToken_Landroid_support_v4_media_session_MediaSessionCompat_Token_Handler")]
+			set {
+				if (id_setSessionToken_Landroid_support_v4_media_session_MediaSessionCompat_Token_ == IntPtr.Zero)
+					id_setSessionToken_Landroid_support_v4_media_session_MediaSessionCompat_Token_ = JNIEnv.GetMethodID (class_ref, "setSessionToken", "(Landroid/support/v4/media/session/MediaSessionCompat$Token;)V");
+				try {
+					JValue* __args = stackalloc JValue [1];
+					__args [0] = new JValue (value);
+					if (GetType () == ThresholdType)
+						JNIEnv.CallVoidMethod (Handle, id_setSessionToken_Landroid_support_v4_media_session_MediaSessionCompat_Token_, __args);
+					else
+						JNIEnv.CallNonvirtualVoidMethod (Handle, ThresholdClass, JNIEnv.GetMethodID (ThresholdClass, "setSessionToken", "(Landroid/support/v4/media/session/MediaSessionCompat$Token;)V"), __args);
+				} finally {
+				}
+			}
 		}
 
 		static Delegate cb_dump_Ljava_io_FileDescriptor_Ljava_io_PrintWriter_arrayLjava_lang_String_;
@@ -557,6 +739,29 @@ namespace Android.Support.V4.Media {
 		#pragma warning restore 0169
 
 		static IntPtr id_dump_Ljava_io_FileDescriptor_Ljava_io_PrintWriter_arrayLjava_lang_String_;
+		// Metadata.xml XPath method reference: path="/api/package[@name='android.support.v4.media']/class[@name='MediaBrowserServiceCompat']/method[@name='dump' and count(parameter)=3 and parameter[1][@type='java.io.FileDescriptor'] and parameter[2][@type='java.io.PrintWriter'] and parameter[3][@type='java.lang.String[]']]"
+		[Register ("dump", "(Ljava/io/FileDescriptor;Ljava/io/PrintWriter;[Ljava/lang/String;)V", "GetDump_Ljava_io_FileDescriptor_Ljava_io_PrintWriter_arrayLjava_lang_String_Handler")]
+		public virtual unsafe void Dump (global::Java.IO.FileDescriptor fd, global::Java.IO.PrintWriter writer, string[] args)
+		{
+			if (id_dump_Ljava_io_FileDescriptor_Ljava_io_PrintWriter_arrayLjava_lang_String_ == IntPtr.Zero)
+				id_dump_Ljava_io_FileDescriptor_Ljava_io_PrintWriter_arrayLjava_lang_String_ = JNIEnv.GetMethodID (class_ref, "dump", "(Ljava/io/FileDescriptor;Ljava/io/PrintWriter;[Ljava/lang/String;)V");
+			IntPtr native_args = JNIEnv.NewArray (args);
+			try {
+				JValue* __args = stackalloc JValue [3];
+				__args [0] = new JValue (fd);
+				__args [1] = new JValue (writer);
+				__args [2] = new JValue (native_args);
+				if (GetType () == ThresholdType)
+					JNIEnv.CallVoidMethod (Handle, id_dump_Ljava_io_FileDescriptor_Ljava_io_PrintWriter_arrayLjava_lang_String_, __args);
+				else
+					JNIEnv.CallNonvirtualVoidMethod (Handle, ThresholdClass, JNIEnv.GetMethodID (ThresholdClass, "dump", "(Ljava/io/FileDescriptor;Ljava/io/PrintWriter;[Ljava/lang/String;)V"), __args);
+			} finally {
+				if (args != null) {
+					JNIEnv.CopyArray (native_args, args);
+					JNIEnv.DeleteLocalRef (native_args);
+				}
+			}
+		}
 
 		static Delegate cb_notifyChildrenChanged_Ljava_lang_String_;
 		#pragma warning disable 0169
@@ -580,6 +785,25 @@ namespace Android.Support.V4.Media {
 		#pragma warning restore 0169
 
 		static IntPtr id_notifyChildrenChanged_Ljava_lang_String_;
+		// Metadata.xml XPath method reference: path="/api/package[@name='android.support.v4.media']/class[@name='MediaBrowserServiceCompat']/method[@name='notifyChildrenChanged' and count(parameter)=1 and parameter[1][@type='java.lang.String']]"
+		[Register ("notifyChildrenChanged", "(Ljava/lang/String;)V", "GetNotifyChildrenChanged_Ljava_lang_String_Handler")]
+		public virtual unsafe void NotifyChildrenChanged (string parentId)
+		{
+			if (id_notifyChildrenChanged_Ljava_lang_String_ == IntPtr.Zero)
+				id_notifyChildrenChanged_Ljava_lang_String_ = JNIEnv.GetMethodID (class_ref, "notifyChildrenChanged", "(Ljava/lang/String;)V");
+			IntPtr native_parentId = JNIEnv.NewString (parentId);
+			try {
+				JValue* __args = stackalloc JValue [1];
+				__args [0] = new JValue (native_parentId);
+				if (GetType () == ThresholdType)
+					JNIEnv.CallVoidMethod (Handle, id_notifyChildrenChanged_Ljava_lang_String_, __args);
+				else
+					JNIEnv.CallNonvirtualVoidMethod (Handle, ThresholdClass, JNIEnv.GetMethodID (ThresholdClass, "notifyChildrenChanged", "(Ljava/lang/String;)V"), __args);
+			} finally {
+				JNIEnv.DeleteLocalRef (native_parentId);
+			}
+		}
+
 		static Delegate cb_onBind_Landroid_content_Intent_;
 		#pragma warning disable 0169
 		static Delegate GetOnBind_Landroid_content_Intent_Handler ()
@@ -603,6 +827,23 @@ namespace Android.Support.V4.Media {
 		#pragma warning restore 0169
 
 		static IntPtr id_onBind_Landroid_content_Intent_;
+		// Metadata.xml XPath method reference: path="/api/package[@name='android.support.v4.media']/class[@name='MediaBrowserServiceCompat']/method[@name='onBind' and count(parameter)=1 and parameter[1][@type='android.content.Intent']]"
+		[Register ("onBind", "(Landroid/content/Intent;)Landroid/os/IBinder;", "GetOnBind_Landroid_content_Intent_Handler")]
+		public override unsafe global::Android.OS.IBinder OnBind (global::Android.Content.Intent intent)
+		{
+			if (id_onBind_Landroid_content_Intent_ == IntPtr.Zero)
+				id_onBind_Landroid_content_Intent_ = JNIEnv.GetMethodID (class_ref, "onBind", "(Landroid/content/Intent;)Landroid/os/IBinder;");
+			try {
+				JValue* __args = stackalloc JValue [1];
+				__args [0] = new JValue (intent);
+				if (GetType () == ThresholdType)
+					return global::Java.Lang.Object.GetObject<global::Android.OS.IBinder> (JNIEnv.CallObjectMethod (Handle, id_onBind_Landroid_content_Intent_, __args), JniHandleOwnership.TransferLocalRef);
+				else
+					return global::Java.Lang.Object.GetObject<global::Android.OS.IBinder> (JNIEnv.CallNonvirtualObjectMethod (Handle, ThresholdClass, JNIEnv.GetMethodID (ThresholdClass, "onBind", "(Landroid/content/Intent;)Landroid/os/IBinder;"), __args), JniHandleOwnership.TransferLocalRef);
+			} finally {
+			}
+		}
+
 		static Delegate cb_onGetRoot_Ljava_lang_String_ILandroid_os_Bundle_;
 		#pragma warning disable 0169
 		static Delegate GetOnGetRoot_Ljava_lang_String_ILandroid_os_Bundle_Handler ()
@@ -688,5 +929,24 @@ namespace Android.Support.V4.Media {
 		#pragma warning restore 0169
 
 		static IntPtr id_onLoadItem_Ljava_lang_String_Landroid_support_v4_media_MediaBrowserServiceCompat_Result_;
+		// Metadata.xml XPath method reference: path="/api/package[@name='android.support.v4.media']/class[@name='MediaBrowserServiceCompat']/method[@name='onLoadItem' and count(parameter)=2 and parameter[1][@type='java.lang.String'] and parameter[2][@type='android.support.v4.media.MediaBrowserServiceCompat.Result&lt;android.support.v4.media.MediaBrowserCompat.MediaItem&gt;']]"
+		[Register ("onLoadItem", "(Ljava/lang/String;Landroid/support/v4/media/MediaBrowserServiceCompat$Result;)V", "GetOnLoadItem_Ljava_lang_String_Landroid_support_v4_media_MediaBrowserServiceCompat_Result_Handler")]
+		public virtual unsafe void OnLoadItem (string itemId, global::Android.Support.V4.Media.MediaBrowserServiceCompat.Result result)
+		{
+			if (id_onLoadItem_Ljava_lang_String_Landroid_support_v4_media_MediaBrowserServiceCompat_Result_ == IntPtr.Zero)
+				id_onLoadItem_Ljava_lang_String_Landroid_support_v4_media_MediaBrowserServiceCompat_Result_ = JNIEnv.GetMethodID (class_ref, "onLoadItem", "(Ljava/lang/String;Landroid/support/v4/media/MediaBrowserServiceCompat$Result;)V");
+			IntPtr native_itemId = JNIEnv.NewString (itemId);
+			try {
+				JValue* __args = stackalloc JValue [2];
+				__args [0] = new JValue (native_itemId);
+				__args [1] = new JValue (result);
+				if (GetType () == ThresholdType)
+					JNIEnv.CallVoidMethod (Handle, id_onLoadItem_Ljava_lang_String_Landroid_support_v4_media_MediaBrowserServiceCompat_Result_, __args);
+				else
+					JNIEnv.CallNonvirtualVoidMethod (Handle, ThresholdClass, JNIEnv.GetMethodID (ThresholdClass, "onLoadItem", "(Ljava/lang/String;Landroid/support/v4/media/MediaBrowserServiceCompat$Result;)V"), __args);
+			} finally {
+				JNIEnv.DeleteLocalRef (native_itemId);
+			}
+		}
 	}
 }

@@ -195,6 +195,20 @@ namespace Android.Support.V4.Media
 			}
 		}
 
+		// Metadata.xml XPath method reference: path="/api/package[@name='android.support.v4.media']/class[@name='MediaBrowserServiceCompat.Stub']/method[@name='asInterface' and count(parameter)=1 and parameter[1][@type='android.os.IBinder']]"
+		[Register ("asInterface", "(Landroid/os/IBinder;)Landroid/support/v4/media/IMediaBrowserServiceCompat;", "")]
+		public static unsafe global::Android.Support.V4.Media.IMediaBrowserServiceCompat AsInterface (global::Android.OS.IBinder obj)
+		{
+			if (id_asInterface_Landroid_os_IBinder_ == IntPtr.Zero)
+				id_asInterface_Landroid_os_IBinder_ = JNIEnv.GetStaticMethodID (class_ref, "asInterface", "(Landroid/os/IBinder;)Landroid/support/v4/media/IMediaBrowserServiceCompat;");
+			try {
+				JValue* __args = stackalloc JValue [1];
+				__args [0] = new JValue (obj);
+				return global::Java.Lang.Object.GetObject<global::Android.Support.V4.Media.IMediaBrowserServiceCompat> (JNIEnv.CallStaticObjectMethod  (class_ref, id_asInterface_Landroid_os_IBinder_, __args), JniHandleOwnership.TransferLocalRef);
+			} finally {
+			}
+		}
+
 		/// <summary>
 		/// Cached connector delegate for onTransact, held statically like the other connectors.
 		/// </summary>
@@ -229,6 +243,26 @@ namespace Android.Support.V4.Media
 			return __ret;
 		}
 #pragma warning restore 0169
+
+		// Metadata.xml XPath method reference: path="/api/package[@name='android.support.v4.media']/class[@name='MediaBrowserServiceCompat.Stub']/method[@name='onTransact' and count(parameter)=4 and parameter[1][@type='int'] and parameter[2][@type='android.os.Parcel'] and parameter[3][@type='android.os.Parcel'] and parameter[4][@type='int']]"
+		[Register ("onTransact", "(ILandroid/os/Parcel;Landroid/os/Parcel;I)Z", "GetOnTransact_ILandroid_os_Parcel_Landroid_os_Parcel_IHandler")]
+		protected override unsafe bool OnTransact (int code, global::Android.OS.Parcel data, global::Android.OS.Parcel reply, int flags)
+		{
+			if (id_onTransact_ILandroid_os_Parcel_Landroid_os_Parcel_I == IntPtr.Zero)
+				id_onTransact_ILandroid_os_Parcel_Landroid_os_Parcel_I = JNIEnv.GetMethodID (class_ref, "onTransact", "(ILandroid/os/Parcel;Landroid/os/Parcel;I)Z");
+			try {
+				JValue* __args = stackalloc JValue [4];
+				__args [0] = new JValue (code);
+				__args [1] = new JValue (data);
+				__args [2] = new JValue (reply);
+				__args [3] = new JValue (flags);
+				if (GetType () == ThresholdType)
+					return JNIEnv.CallBooleanMethod  (Handle, id_onTransact_ILandroid_os_Parcel_Landroid_os_Parcel_I, __args);
+				else
+					return JNIEnv.CallNonvirtualBooleanMethod (Handle, ThresholdClass, JNIEnv.GetMethodID (ThresholdClass, "onTransact", "(ILandroid/os/Parcel;Landroid/os/Parcel;I)Z"), __args);
+			} finally {
+			}
+		}
 
 		/// <summary>
 		/// Cached connector delegate for addSubscription. Each of the five abstract operations has
@@ -483,6 +517,26 @@ namespace Android.Support.V4.Media
 
 			static IntPtr id_addSubscription_Ljava_lang_String_Landroid_support_v4_media_IMediaBrowserServiceCompatCallbacks_;
 
+			// Metadata.xml XPath method reference: path="/api/package[@name='android.support.v4.media']/class[@name='MediaBrowserServiceCompat.Stub.Proxy']/method[@name='addSubscription' and count(parameter)=2 and parameter[1][@type='java.lang.String'] and parameter[2][@type='android.support.v4.media.IMediaBrowserServiceCompatCallbacks']]"
+			[Register ("addSubscription", "(Ljava/lang/String;Landroid/support/v4/media/IMediaBrowserServiceCompatCallbacks;)V", "GetAddSubscription_Ljava_lang_String_Landroid_support_v4_media_IMediaBrowserServiceCompatCallbacks_Handler")]
+			public virtual unsafe void AddSubscription (string p0, global::Android.Support.V4.Media.IMediaBrowserServiceCompatCallbacks p1)
+			{
+				if (id_addSubscription_Ljava_lang_String_Landroid_support_v4_media_IMediaBrowserServiceCompatCallbacks_ == IntPtr.Zero)
+					id_addSubscription_Ljava_lang_String_Landroid_support_v4_media_IMediaBrowserServiceCompatCallbacks_ = JNIEnv.GetMethodID (class_ref, "addSubscription", "(Ljava/lang/String;Landroid/support/v4/media/IMediaBrowserServiceCompatCallbacks;)V");
+				IntPtr native_p0 = JNIEnv.NewString (p0);
+				try {
+					JValue* __args = stackalloc JValue [2];
+					__args [0] = new JValue (native_p0);
+					__args [1] = new JValue (p1);
+					if (GetType () == ThresholdType)
+						JNIEnv.CallVoidMethod (Handle, id_addSubscription_Ljava_lang_String_Landroid_support_v4_media_IMediaBrowserServiceCompatCallbacks_, __args);
+					else
+						JNIEnv.CallNonvirtualVoidMethod (Handle, ThresholdClass, JNIEnv.GetMethodID (ThresholdClass, "addSubscription", "(Ljava/lang/String;Landroid/support/v4/media/IMediaBrowserServiceCompatCallbacks;)V"), __args);
+				} finally {
+					JNIEnv.DeleteLocalRef (native_p0);
+				}
+			}
+
 			/// <summary>
 			/// Proxy's own asBinder connector cache, kept apart from the outer one because this
 			/// delegate points at Proxy.n_AsBinder.
@@ -558,6 +612,27 @@ namespace Android.Support.V4.Media
 
 			static IntPtr id_connect_Ljava_lang_String_Landroid_os_Bundle_Landroid_support_v4_media_IMediaBrowserServiceCompatCallbacks_;
 
+			// Metadata.xml XPath method reference: path="/api/package[@name='android.support.v4.media']/class[@name='MediaBrowserServiceCompat.Stub.Proxy']/method[@name='connect' and count(parameter)=3 and parameter[1][@type='java.lang.String'] and parameter[2][@type='android.os.Bundle'] and parameter[3][@type='android.support.v4.media.IMediaBrowserServiceCompatCallbacks']]"
+			[Register ("connect", "(Ljava/lang/String;Landroid/os/Bundle;Landroid/support/v4/media/IMediaBrowserServiceCompatCallbacks;)V", "GetConnect_Ljava_lang_String_Landroid_os_Bundle_Landroid_support_v4_media_IMediaBrowserServiceCompatCallbacks_Handler")]
+			public virtual unsafe void Connect (string p0, global::Android.OS.Bundle p1, global::Android.Support.V4.Media.IMediaBrowserServiceCompatCallbacks p2)
+			{
+				if (id_connect_Ljava_lang_String_Landroid_os_Bundle_Landroid_support_v4_media_IMediaBrowserServiceCompatCallbacks_ == IntPtr.Zero)
+					id_connect_Ljava_lang_String_Landroid_os_Bundle_Landroid_support_v4_media_IMediaBrowserServiceCompatCallbacks_ = JNIEnv.GetMethodID (class_ref, "connect", "(Ljava/lang/String;Landroid/os/Bundle;Landroid/support/v4/media/IMediaBrowserServiceCompatCallbacks;)V");
+				IntPtr native_p0 = JNIEnv.NewString (p0);
+				try {
+					JValue* __args = stackalloc JValue [3];
+					__args [0] = new JValue (native_p0);
+					__args [1] = new JValue (p1);
+					__args [2] = new JValue (p2);
+					if (GetType () == ThresholdType)
+						JNIEnv.CallVoidMethod (Handle, id_connect_Ljava_lang_String_Landroid_os_Bundle_Landroid_support_v4_media_IMediaBrowserServiceCompatCallbacks_, __args);
+					else
+						JNIEnv.CallNonvirtualVoidMethod (Handle, ThresholdClass, JNIEnv.GetMethodID (ThresholdClass, "connect", "(Ljava/lang/String;Landroid/os/Bundle;Landroid/support/v4/media/IMediaBrowserServiceCompatCallbacks;)V"), __args);
+				} finally {
+					JNIEnv.DeleteLocalRef (native_p0);
+				}
+			}
+
 			/// <summary>
 			/// Proxy's connector for disconnect, with the three-pointer delegate shape.
 			/// </summary>
@@ -582,6 +657,23 @@ namespace Android.Support.V4.Media
 #pragma warning restore 0169
 
 			static IntPtr id_disconnect_Landroid_support_v4_media_IMediaBrowserServiceCompatCallbacks_;
+
+			// Metadata.xml XPath method reference: path="/api/package[@name='android.support.v4.media']/class[@name='MediaBrowserServiceCompat.Stub.Proxy']/method[@name='disconnect' and count(parameter)=1 and parameter[1][@type='android.support.v4.media.IMediaBrowserServiceCompatCallbacks']]"
+			[Register ("disconnect", "(Landroid/support/v4/media/IMediaBrowserServiceCompatCallbacks;)V", "GetDisconnect_Landroid_support_v4_media_IMediaBrowserServiceCompatCallbacks_Handler")]
+			public virtual unsafe void Disconnect (global::Android.Support.V4.Media.IMediaBrowserServiceCompatCallbacks p0)
+			{
+				if (id_disconnect_Landroid_support_v4_media_IMediaBrowserServiceCompatCallbacks_ == IntPtr.Zero)
+					id_disconnect_Landroid_support_v4_media_IMediaBrowserServiceCompatCallbacks_ = JNIEnv.GetMethodID (class_ref, "disconnect", "(Landroid/support/v4/media/IMediaBrowserServiceCompatCallbacks;)V");
+				try {
+					JValue* __args = stackalloc JValue [1];
+					__args [0] = new JValue (p0);
+					if (GetType () == ThresholdType)
+						JNIEnv.CallVoidMethod (Handle, id_disconnect_Landroid_support_v4_media_IMediaBrowserServiceCompatCallbacks_, __args);
+					else
+						JNIEnv.CallNonvirtualVoidMethod (Handle, ThresholdClass, JNIEnv.GetMethodID (ThresholdClass, "disconnect", "(Landroid/support/v4/media/IMediaBrowserServiceCompatCallbacks;)V"), __args);
+				} finally {
+				}
+			}
 
 			/// <summary>
 			/// Proxy's connector for getMediaItem.
@@ -610,6 +702,26 @@ namespace Android.Support.V4.Media
 
 			static IntPtr id_getMediaItem_Ljava_lang_String_Landroid_support_v4_os_ResultReceiver_;
 
+			// Metadata.xml XPath method reference: path="/api/package[@name='android.support.v4.media']/class[@name='MediaBrowserServiceCompat.Stub.Proxy']/method[@name='getMediaItem' and count(parameter)=2 and parameter[1][@type='java.lang.String'] and parameter[2][@type='android.support.v4.os.ResultReceiver']]"
+			[Register ("getMediaItem", "(Ljava/lang/String;Landroid/support/v4/os/ResultReceiver;)V", "GetGetMediaItem_Ljava_lang_String_Landroid_support_v4_os_ResultReceiver_Handler")]
+			public virtual unsafe void GetMediaItem (string p0, global::Android.Support.V4.OS.ResultReceiver p1)
+			{
+				if (id_getMediaItem_Ljava_lang_String_Landroid_support_v4_os_ResultReceiver_ == IntPtr.Zero)
+					id_getMediaItem_Ljava_lang_String_Landroid_support_v4_os_ResultReceiver_ = JNIEnv.GetMethodID (class_ref, "getMediaItem", "(Ljava/lang/String;Landroid/support/v4/os/ResultReceiver;)V");
+				IntPtr native_p0 = JNIEnv.NewString (p0);
+				try {
+					JValue* __args = stackalloc JValue [2];
+					__args [0] = new JValue (native_p0);
+					__args [1] = new JValue (p1);
+					if (GetType () == ThresholdType)
+						JNIEnv.CallVoidMethod (Handle, id_getMediaItem_Ljava_lang_String_Landroid_support_v4_os_ResultReceiver_, __args);
+					else
+						JNIEnv.CallNonvirtualVoidMethod (Handle, ThresholdClass, JNIEnv.GetMethodID (ThresholdClass, "getMediaItem", "(Ljava/lang/String;Landroid/support/v4/os/ResultReceiver;)V"), __args);
+				} finally {
+					JNIEnv.DeleteLocalRef (native_p0);
+				}
+			}
+
 			/// <summary>
 			/// Proxy's connector for removeSubscription.
 			/// </summary>
@@ -635,6 +747,26 @@ namespace Android.Support.V4.Media
 #pragma warning restore 0169
 
 			static IntPtr id_removeSubscription_Ljava_lang_String_Landroid_support_v4_media_IMediaBrowserServiceCompatCallbacks_;
+
+			// Metadata.xml XPath method reference: path="/api/package[@name='android.support.v4.media']/class[@name='MediaBrowserServiceCompat.Stub.Proxy']/method[@name='removeSubscription' and count(parameter)=2 and parameter[1][@type='java.lang.String'] and parameter[2][@type='android.support.v4.media.IMediaBrowserServiceCompatCallbacks']]"
+			[Register ("removeSubscription", "(Ljava/lang/String;Landroid/support/v4/media/IMediaBrowserServiceCompatCallbacks;)V", "GetRemoveSubscription_Ljava_lang_String_Landroid_support_v4_media_IMediaBrowserServiceCompatCallbacks_Handler")]
+			public virtual unsafe void RemoveSubscription (string p0, global::Android.Support.V4.Media.IMediaBrowserServiceCompatCallbacks p1)
+			{
+				if (id_removeSubscription_Ljava_lang_String_Landroid_support_v4_media_IMediaBrowserServiceCompatCallbacks_ == IntPtr.Zero)
+					id_removeSubscription_Ljava_lang_String_Landroid_support_v4_media_IMediaBrowserServiceCompatCallbacks_ = JNIEnv.GetMethodID (class_ref, "removeSubscription", "(Ljava/lang/String;Landroid/support/v4/media/IMediaBrowserServiceCompatCallbacks;)V");
+				IntPtr native_p0 = JNIEnv.NewString (p0);
+				try {
+					JValue* __args = stackalloc JValue [2];
+					__args [0] = new JValue (native_p0);
+					__args [1] = new JValue (p1);
+					if (GetType () == ThresholdType)
+						JNIEnv.CallVoidMethod (Handle, id_removeSubscription_Ljava_lang_String_Landroid_support_v4_media_IMediaBrowserServiceCompatCallbacks_, __args);
+					else
+						JNIEnv.CallNonvirtualVoidMethod (Handle, ThresholdClass, JNIEnv.GetMethodID (ThresholdClass, "removeSubscription", "(Ljava/lang/String;Landroid/support/v4/media/IMediaBrowserServiceCompatCallbacks;)V"), __args);
+				} finally {
+					JNIEnv.DeleteLocalRef (native_p0);
+				}
+			}
 
 			/// <summary>
 			/// Wraps an existing Java proxy object and allocates no Java object; transfer decides
