@@ -12,7 +12,7 @@ namespace MediaBrowserServiceCompat.Tests {
 	class LibraryService : global::Android.Support.V4.Media.MediaBrowserServiceCompat {
 		public readonly List<string> RootRequests = new List<string> ();
 		public Action<string, Result> LoadChildren = (parentId, result) => result.SendResult (new JavaList (new [] { parentId + "/1", parentId + "/2" }));
-		public Action<string, Result> LoadItem;
+		public Action<string, Result> LoadItem = null;
 
 		public override BrowserRoot OnGetRoot (string clientPackageName, int clientUid, Bundle rootHints)
 		{
