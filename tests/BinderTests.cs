@@ -110,6 +110,26 @@ namespace MediaBrowserServiceCompat.Tests {
 		}
 
 		[Fact]
+		public void AClientInTheSameProcessCallsTheServiceBinderDirectly ()
+		{
+			var service = new LibraryService ();
+			var local = MediaBrowserServiceCompatStub.AsInterface (service.Bind ());
+			var receiver = new RecordingReceiver ();
+
+			local.Connect ("com.example.player", null, callbacks);
+			local.AddSubscription ("albums", callbacks);
+			local.GetMediaItem ("albums/1", Jvm.Wrap<Android.Support.V4.OS.ResultReceiver> (receiver));
+			local.RemoveSubscription ("albums", callbacks);
+			service.NotifyChildrenChanged ("albums");
+			local.Disconnect (callbacks);
+			local.AddSubscription ("playlists", callbacks);
+
+			Assert.Equal ($"com.example.player {android.os.Binder.MyUid} ", service.RootRequests.Single ());
+			Assert.Equal (new [] { "onLoadChildren(albums, [albums/1, albums/2])" }, recorded.Calls);
+			Assert.Single (receiver.Results);
+		}
+
+		[Fact]
 		public void TheProxyWritesTokenAndArgumentsInOrderUnderEachCode ()
 		{
 			var capturing = new CapturingBinder ();
