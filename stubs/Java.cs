@@ -285,7 +285,7 @@ namespace android.support.v4.media {
 					Jvm.Call (connection.callbacks, "onLoadChildren", "(Ljava/lang/String;Ljava/util/List;)V", parentId, list);
 			});
 			Jvm.Call (this, "onLoadChildren", LoadSignature, parentId, result);
-			result.CheckAnswered ("onLoadChildren", connection.pkg);
+			result.CheckAnswered ("onLoadChildren");
 		}
 
 		public sealed class BrowserRoot {
@@ -347,10 +347,10 @@ namespace android.support.v4.media {
 				detached = true;
 			}
 
-			internal void CheckAnswered (string method, string pkg)
+			internal void CheckAnswered (string method)
 			{
 				if (!detached && !sent)
-					throw new java.lang.IllegalStateException ($"{method} must call detach() or sendResult() before returning for package={pkg} id={debug}");
+					throw new java.lang.IllegalStateException ($"{method} must call detach() or sendResult() before returning for id={debug}");
 			}
 		}
 
@@ -395,7 +395,7 @@ namespace android.support.v4.media {
 					Jvm.Call (receiver, "send", "(ILandroid/os/Bundle;)V", 0, bundle);
 				});
 				Jvm.Call (service, "onLoadItem", LoadSignature, mediaId, result);
-				result.CheckAnswered ("onLoadItem", null);
+				result.CheckAnswered ("onLoadItem");
 			}
 		}
 	}
