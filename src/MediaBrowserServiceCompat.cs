@@ -875,7 +875,7 @@ namespace Android.Support.V4.Media {
 		/// calls reach the override.
 		/// </summary>
 		[Register ("onGetRoot", "(Ljava/lang/String;ILandroid/os/Bundle;)Landroid/support/v4/media/MediaBrowserServiceCompat$BrowserRoot;", "GetOnGetRoot_Ljava_lang_String_ILandroid_os_Bundle_Handler")]
-		public abstract global::Android.Support.V4.Media.MediaBrowserServiceCompat.BrowserRoot OnGetRoot (string p0, int p1, global::Android.OS.Bundle p2);
+		public abstract global::Android.Support.V4.Media.MediaBrowserServiceCompat.BrowserRoot OnGetRoot (string clientPackageName, int clientUid, global::Android.OS.Bundle rootHints);
 
 		static Delegate cb_onLoadChildren_Ljava_lang_String_Landroid_support_v4_media_MediaBrowserServiceCompat_Result_;
 		#pragma warning disable 0169
@@ -904,7 +904,7 @@ namespace Android.Support.V4.Media {
 		/// Result) method to the handler above.
 		/// </summary>
 		[Register ("onLoadChildren", "(Ljava/lang/String;Landroid/support/v4/media/MediaBrowserServiceCompat$Result;)V", "GetOnLoadChildren_Ljava_lang_String_Landroid_support_v4_media_MediaBrowserServiceCompat_Result_Handler")]
-		public abstract void OnLoadChildren (string p0, global::Android.Support.V4.Media.MediaBrowserServiceCompat.Result p1);
+		public abstract void OnLoadChildren (string parentId, global::Android.Support.V4.Media.MediaBrowserServiceCompat.Result result);
 
 		static Delegate cb_onLoadItem_Ljava_lang_String_Landroid_support_v4_media_MediaBrowserServiceCompat_Result_;
 		#pragma warning disable 0169

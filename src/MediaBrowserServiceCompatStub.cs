@@ -519,21 +519,21 @@ namespace Android.Support.V4.Media
 
 			// Metadata.xml XPath method reference: path="/api/package[@name='android.support.v4.media']/class[@name='MediaBrowserServiceCompat.Stub.Proxy']/method[@name='addSubscription' and count(parameter)=2 and parameter[1][@type='java.lang.String'] and parameter[2][@type='android.support.v4.media.IMediaBrowserServiceCompatCallbacks']]"
 			[Register ("addSubscription", "(Ljava/lang/String;Landroid/support/v4/media/IMediaBrowserServiceCompatCallbacks;)V", "GetAddSubscription_Ljava_lang_String_Landroid_support_v4_media_IMediaBrowserServiceCompatCallbacks_Handler")]
-			public virtual unsafe void AddSubscription (string p0, global::Android.Support.V4.Media.IMediaBrowserServiceCompatCallbacks p1)
+			public virtual unsafe void AddSubscription (string uri, global::Android.Support.V4.Media.IMediaBrowserServiceCompatCallbacks callbacks)
 			{
 				if (id_addSubscription_Ljava_lang_String_Landroid_support_v4_media_IMediaBrowserServiceCompatCallbacks_ == IntPtr.Zero)
 					id_addSubscription_Ljava_lang_String_Landroid_support_v4_media_IMediaBrowserServiceCompatCallbacks_ = JNIEnv.GetMethodID (class_ref, "addSubscription", "(Ljava/lang/String;Landroid/support/v4/media/IMediaBrowserServiceCompatCallbacks;)V");
-				IntPtr native_p0 = JNIEnv.NewString (p0);
+				IntPtr native_uri = JNIEnv.NewString (uri);
 				try {
 					JValue* __args = stackalloc JValue [2];
-					__args [0] = new JValue (native_p0);
-					__args [1] = new JValue (p1);
+					__args [0] = new JValue (native_uri);
+					__args [1] = new JValue (callbacks);
 					if (GetType () == ThresholdType)
 						JNIEnv.CallVoidMethod (Handle, id_addSubscription_Ljava_lang_String_Landroid_support_v4_media_IMediaBrowserServiceCompatCallbacks_, __args);
 					else
 						JNIEnv.CallNonvirtualVoidMethod (Handle, ThresholdClass, JNIEnv.GetMethodID (ThresholdClass, "addSubscription", "(Ljava/lang/String;Landroid/support/v4/media/IMediaBrowserServiceCompatCallbacks;)V"), __args);
 				} finally {
-					JNIEnv.DeleteLocalRef (native_p0);
+					JNIEnv.DeleteLocalRef (native_uri);
 				}
 			}
 
@@ -614,22 +614,22 @@ namespace Android.Support.V4.Media
 
 			// Metadata.xml XPath method reference: path="/api/package[@name='android.support.v4.media']/class[@name='MediaBrowserServiceCompat.Stub.Proxy']/method[@name='connect' and count(parameter)=3 and parameter[1][@type='java.lang.String'] and parameter[2][@type='android.os.Bundle'] and parameter[3][@type='android.support.v4.media.IMediaBrowserServiceCompatCallbacks']]"
 			[Register ("connect", "(Ljava/lang/String;Landroid/os/Bundle;Landroid/support/v4/media/IMediaBrowserServiceCompatCallbacks;)V", "GetConnect_Ljava_lang_String_Landroid_os_Bundle_Landroid_support_v4_media_IMediaBrowserServiceCompatCallbacks_Handler")]
-			public virtual unsafe void Connect (string p0, global::Android.OS.Bundle p1, global::Android.Support.V4.Media.IMediaBrowserServiceCompatCallbacks p2)
+			public virtual unsafe void Connect (string pkg, global::Android.OS.Bundle rootHints, global::Android.Support.V4.Media.IMediaBrowserServiceCompatCallbacks callbacks)
 			{
 				if (id_connect_Ljava_lang_String_Landroid_os_Bundle_Landroid_support_v4_media_IMediaBrowserServiceCompatCallbacks_ == IntPtr.Zero)
 					id_connect_Ljava_lang_String_Landroid_os_Bundle_Landroid_support_v4_media_IMediaBrowserServiceCompatCallbacks_ = JNIEnv.GetMethodID (class_ref, "connect", "(Ljava/lang/String;Landroid/os/Bundle;Landroid/support/v4/media/IMediaBrowserServiceCompatCallbacks;)V");
-				IntPtr native_p0 = JNIEnv.NewString (p0);
+				IntPtr native_pkg = JNIEnv.NewString (pkg);
 				try {
 					JValue* __args = stackalloc JValue [3];
-					__args [0] = new JValue (native_p0);
-					__args [1] = new JValue (p1);
-					__args [2] = new JValue (p2);
+					__args [0] = new JValue (native_pkg);
+					__args [1] = new JValue (rootHints);
+					__args [2] = new JValue (callbacks);
 					if (GetType () == ThresholdType)
 						JNIEnv.CallVoidMethod (Handle, id_connect_Ljava_lang_String_Landroid_os_Bundle_Landroid_support_v4_media_IMediaBrowserServiceCompatCallbacks_, __args);
 					else
 						JNIEnv.CallNonvirtualVoidMethod (Handle, ThresholdClass, JNIEnv.GetMethodID (ThresholdClass, "connect", "(Ljava/lang/String;Landroid/os/Bundle;Landroid/support/v4/media/IMediaBrowserServiceCompatCallbacks;)V"), __args);
 				} finally {
-					JNIEnv.DeleteLocalRef (native_p0);
+					JNIEnv.DeleteLocalRef (native_pkg);
 				}
 			}
 
@@ -660,13 +660,13 @@ namespace Android.Support.V4.Media
 
 			// Metadata.xml XPath method reference: path="/api/package[@name='android.support.v4.media']/class[@name='MediaBrowserServiceCompat.Stub.Proxy']/method[@name='disconnect' and count(parameter)=1 and parameter[1][@type='android.support.v4.media.IMediaBrowserServiceCompatCallbacks']]"
 			[Register ("disconnect", "(Landroid/support/v4/media/IMediaBrowserServiceCompatCallbacks;)V", "GetDisconnect_Landroid_support_v4_media_IMediaBrowserServiceCompatCallbacks_Handler")]
-			public virtual unsafe void Disconnect (global::Android.Support.V4.Media.IMediaBrowserServiceCompatCallbacks p0)
+			public virtual unsafe void Disconnect (global::Android.Support.V4.Media.IMediaBrowserServiceCompatCallbacks callbacks)
 			{
 				if (id_disconnect_Landroid_support_v4_media_IMediaBrowserServiceCompatCallbacks_ == IntPtr.Zero)
 					id_disconnect_Landroid_support_v4_media_IMediaBrowserServiceCompatCallbacks_ = JNIEnv.GetMethodID (class_ref, "disconnect", "(Landroid/support/v4/media/IMediaBrowserServiceCompatCallbacks;)V");
 				try {
 					JValue* __args = stackalloc JValue [1];
-					__args [0] = new JValue (p0);
+					__args [0] = new JValue (callbacks);
 					if (GetType () == ThresholdType)
 						JNIEnv.CallVoidMethod (Handle, id_disconnect_Landroid_support_v4_media_IMediaBrowserServiceCompatCallbacks_, __args);
 					else
@@ -704,21 +704,21 @@ namespace Android.Support.V4.Media
 
 			// Metadata.xml XPath method reference: path="/api/package[@name='android.support.v4.media']/class[@name='MediaBrowserServiceCompat.Stub.Proxy']/method[@name='getMediaItem' and count(parameter)=2 and parameter[1][@type='java.lang.String'] and parameter[2][@type='android.support.v4.os.ResultReceiver']]"
 			[Register ("getMediaItem", "(Ljava/lang/String;Landroid/support/v4/os/ResultReceiver;)V", "GetGetMediaItem_Ljava_lang_String_Landroid_support_v4_os_ResultReceiver_Handler")]
-			public virtual unsafe void GetMediaItem (string p0, global::Android.Support.V4.OS.ResultReceiver p1)
+			public virtual unsafe void GetMediaItem (string uri, global::Android.Support.V4.OS.ResultReceiver cb)
 			{
 				if (id_getMediaItem_Ljava_lang_String_Landroid_support_v4_os_ResultReceiver_ == IntPtr.Zero)
 					id_getMediaItem_Ljava_lang_String_Landroid_support_v4_os_ResultReceiver_ = JNIEnv.GetMethodID (class_ref, "getMediaItem", "(Ljava/lang/String;Landroid/support/v4/os/ResultReceiver;)V");
-				IntPtr native_p0 = JNIEnv.NewString (p0);
+				IntPtr native_uri = JNIEnv.NewString (uri);
 				try {
 					JValue* __args = stackalloc JValue [2];
-					__args [0] = new JValue (native_p0);
-					__args [1] = new JValue (p1);
+					__args [0] = new JValue (native_uri);
+					__args [1] = new JValue (cb);
 					if (GetType () == ThresholdType)
 						JNIEnv.CallVoidMethod (Handle, id_getMediaItem_Ljava_lang_String_Landroid_support_v4_os_ResultReceiver_, __args);
 					else
 						JNIEnv.CallNonvirtualVoidMethod (Handle, ThresholdClass, JNIEnv.GetMethodID (ThresholdClass, "getMediaItem", "(Ljava/lang/String;Landroid/support/v4/os/ResultReceiver;)V"), __args);
 				} finally {
-					JNIEnv.DeleteLocalRef (native_p0);
+					JNIEnv.DeleteLocalRef (native_uri);
 				}
 			}
 
@@ -750,21 +750,21 @@ namespace Android.Support.V4.Media
 
 			// Metadata.xml XPath method reference: path="/api/package[@name='android.support.v4.media']/class[@name='MediaBrowserServiceCompat.Stub.Proxy']/method[@name='removeSubscription' and count(parameter)=2 and parameter[1][@type='java.lang.String'] and parameter[2][@type='android.support.v4.media.IMediaBrowserServiceCompatCallbacks']]"
 			[Register ("removeSubscription", "(Ljava/lang/String;Landroid/support/v4/media/IMediaBrowserServiceCompatCallbacks;)V", "GetRemoveSubscription_Ljava_lang_String_Landroid_support_v4_media_IMediaBrowserServiceCompatCallbacks_Handler")]
-			public virtual unsafe void RemoveSubscription (string p0, global::Android.Support.V4.Media.IMediaBrowserServiceCompatCallbacks p1)
+			public virtual unsafe void RemoveSubscription (string uri, global::Android.Support.V4.Media.IMediaBrowserServiceCompatCallbacks callbacks)
 			{
 				if (id_removeSubscription_Ljava_lang_String_Landroid_support_v4_media_IMediaBrowserServiceCompatCallbacks_ == IntPtr.Zero)
 					id_removeSubscription_Ljava_lang_String_Landroid_support_v4_media_IMediaBrowserServiceCompatCallbacks_ = JNIEnv.GetMethodID (class_ref, "removeSubscription", "(Ljava/lang/String;Landroid/support/v4/media/IMediaBrowserServiceCompatCallbacks;)V");
-				IntPtr native_p0 = JNIEnv.NewString (p0);
+				IntPtr native_uri = JNIEnv.NewString (uri);
 				try {
 					JValue* __args = stackalloc JValue [2];
-					__args [0] = new JValue (native_p0);
-					__args [1] = new JValue (p1);
+					__args [0] = new JValue (native_uri);
+					__args [1] = new JValue (callbacks);
 					if (GetType () == ThresholdType)
 						JNIEnv.CallVoidMethod (Handle, id_removeSubscription_Ljava_lang_String_Landroid_support_v4_media_IMediaBrowserServiceCompatCallbacks_, __args);
 					else
 						JNIEnv.CallNonvirtualVoidMethod (Handle, ThresholdClass, JNIEnv.GetMethodID (ThresholdClass, "removeSubscription", "(Ljava/lang/String;Landroid/support/v4/media/IMediaBrowserServiceCompatCallbacks;)V"), __args);
 				} finally {
-					JNIEnv.DeleteLocalRef (native_p0);
+					JNIEnv.DeleteLocalRef (native_uri);
 				}
 			}
 
