@@ -821,8 +821,7 @@ namespace Android.Support.V4.Media {
 		{
 			global::Android.Support.V4.Media.MediaBrowserServiceCompat __this = global::Java.Lang.Object.GetObject<global::Android.Support.V4.Media.MediaBrowserServiceCompat> (jnienv, native__this, JniHandleOwnership.DoNotTransfer);
 			global::Android.Content.Intent p0 = global::Java.Lang.Object.GetObject<global::Android.Content.Intent> (native_intent, JniHandleOwnership.DoNotTransfer);
-			IntPtr __ret = JNIEnv.ToLocalJniHandle (__this.OnBind (p0));
-			return __ret;
+			return JNIEnv.ToLocalJniHandle (__this.OnBind (p0));
 		}
 		#pragma warning restore 0169
 
@@ -864,8 +863,7 @@ namespace Android.Support.V4.Media {
 			global::Android.OS.Bundle p2 = global::Java.Lang.Object.GetObject<global::Android.OS.Bundle> (native_p2, JniHandleOwnership.DoNotTransfer);
 			// The BrowserRoot that OnGetRoot returns is passed back as a local reference, which
 			// Java uses as the method's result.
-			IntPtr __ret = JNIEnv.ToLocalJniHandle (__this.OnGetRoot (p0, p1, p2));
-			return __ret;
+			return JNIEnv.ToLocalJniHandle (__this.OnGetRoot (p0, p1, p2));
 		}
 		#pragma warning restore 0169
 

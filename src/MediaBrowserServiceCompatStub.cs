@@ -239,8 +239,7 @@ namespace Android.Support.V4.Media
 			// call.
 			global::Android.OS.Parcel data = global::Java.Lang.Object.GetObject<global::Android.OS.Parcel> (native_data, JniHandleOwnership.DoNotTransfer);
 			global::Android.OS.Parcel reply = global::Java.Lang.Object.GetObject<global::Android.OS.Parcel> (native_reply, JniHandleOwnership.DoNotTransfer);
-			bool __ret = __this.OnTransact (code, data, reply, flags);
-			return __ret;
+			return __this.OnTransact (code, data, reply, flags);
 		}
 #pragma warning restore 0169
 
